@@ -1260,5 +1260,6 @@ public class GameManager : MonoBehaviour
 
         // 重新初始化游戏
         InitializeBoard();
+        UIManager.Instance?.UpdateScore(currentScore);
     }
 }
