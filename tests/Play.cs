@@ -53,10 +53,9 @@ public static class Play
         return game;
     }
 
-    // Two tiles of one type on the full 8 x 8 board of a fresh game scene.
+    // Two tiles of one type on the full board, the second given the first one's type.
     public static (Block, Block) SameType(int ax, int ay, int bx, int by)
     {
-        Scenes.Load(1);
         Block a = Tile(ax, ay), b = Tile(bx, by);
         b.Initialize(a.TypeID, b.GridPosition);
         return (a, b);

@@ -8,6 +8,7 @@ public class PlayTests
     [Fact]
     public void ClickSelectsAndClickAgainDeselectsAndARemovedTileTakesNoClick()
     {
+        Scenes.Load(1);
         var (a, b) = SameType(0, 0, 1, 0);
         Click(a);
         Assert.True(Selected(a));
@@ -25,6 +26,7 @@ public class PlayTests
     [Fact]
     public void NeighboursOfOneTypeAreRemovedWithAFadingLineAndScore200()
     {
+        Scenes.Load(1);
         var (a, b) = SameType(3, 3, 4, 3);
         string printed = Output(() => { Click(a); Click(b); });
 
@@ -44,6 +46,7 @@ public class PlayTests
     [Fact]
     public void BottomRowPairWithTilesBetweenIsJoinedBelowTheBoard()
     {
+        Scenes.Load(1);
         var (a, b) = SameType(1, 0, 5, 0);
         Click(a);
         Click(b);
@@ -57,6 +60,7 @@ public class PlayTests
     [Fact]
     public void RefusedPairsStayAndAreReleasedAfterHalfASecond()
     {
+        Scenes.Load(1);
         var (a, b) = SameType(2, 2, 4, 4);
         string printed = Output(() => { Click(a); Click(b); });
         Assert.Contains("Sound: invalid at volume 1", printed);
