@@ -65,8 +65,6 @@ namespace UnityEngine
             var copies = new Dictionary<Object, Object>();
             GameObject copy = Copy(source, copies);
             copy.name = source.name + "(Clone)";
-            foreach (Object o in copies.Values)
-                if (o is Component c && !(c is Transform)) Remap(c, copies);
             copy.transform.SetParent(parent);
             if (position is Vector3 p) copy.transform.position = p;
             Wake(copy);
@@ -91,15 +89,6 @@ namespace UnityEngine
             foreach (Transform child in source.transform.children)
                 Copy(child.gameObject, copies).transform.SetParent(copy.transform);
             return copy;
-        }
-
-        // Fields that point into the copied hierarchy are pointed at the copies, as Unity does.
-        private static void Remap(Component c, Dictionary<Object, Object> copies)
-        {
-            for (Type t = c.GetType(); t != typeof(Component); t = t.BaseType)
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (f.GetValue(c) is Object o && copies.TryGetValue(o, out Object mapped))
-                        f.SetValue(c, mapped);
         }
 
         // Awake for each behaviour not yet awake, once its object is active in the scene.
