@@ -2,7 +2,6 @@
 // Sprite, ParticleSystem, AudioSource, AudioClip and WindZone. Nothing is drawn or heard: a sound
 // prints one line.
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {

@@ -76,7 +76,6 @@ namespace UnityEngine
             var copy = new GameObject(source.name) { tag = source.tag };
             copy.active = source.active;
             copies[source] = copy;
-            copies[source.transform] = copy.transform;
             copy.transform.localPosition = source.transform.localPosition;
             copy.transform.localScale = source.transform.localScale;
             foreach (Component c in source.components)
