@@ -86,6 +86,13 @@ public class GameManager : MonoBehaviour
             RefreshAllPositions();
             lastResolution = new Vector2(Screen.width, Screen.height);
         }
+
+        // 玩家空闲时自动提示
+        if (enableAutoHint && Time.time - lastActionTime >= idleHintTime && Time.time - hintTimer >= hintCooldown)
+        {
+            ShowHint();
+            hintTimer = Time.time;
+        }
     }
 
 

@@ -25,6 +25,26 @@ public class ButtonTests
     }
 
     [Fact]
+    public void AHintShowsByItselfAfterFifteenIdleSecondsUnlessAutoHintIsOff()
+    {
+        Scenes.Load(1);
+        for (int second = 0; second < 14; second++)
+        {
+            Scenes.Wait(1f);
+            Assert.Empty(Hinted());
+        }
+        Scenes.Wait(1.5f);
+        Block[] pair = Hinted();
+        Assert.Equal(2, pair.Length);
+        Assert.Equal(pair[0].TypeID, pair[1].TypeID);
+
+        Scenes.Load(1);
+        GameManager.Instance.enableAutoHint = false;
+        Scenes.Wait(16f);
+        Assert.Empty(Hinted());
+    }
+
+    [Fact]
     public void OnAClearedBoardHintLogsItsLineAndShuffleDoesNothing()
     {
         GameManager game = Board("1 1");
