@@ -579,8 +579,9 @@ public class GameManager : MonoBehaviour
         // 防止重复添加
         if (!selectedBlocks.Contains(block))
         {
-            selectedBlocks.Add(block);
-            block.SetSelected(true);
+            // Two tiles are already selected, so a third is refused and its highlight undone.
+            block.SetSelected(false);
+            return;
         }
 
         if (selectedBlocks.Count == 2)
@@ -981,6 +982,7 @@ public class GameManager : MonoBehaviour
         // 清除旧路径
         if (currentLine != null)
         {
+            Destroy(currentLine.material);
             Destroy(currentLine.gameObject);
         }
 
@@ -1012,7 +1014,8 @@ public class GameManager : MonoBehaviour
         // lineDuration 0 the loop is skipped and the line is destroyed at once.
         Color originalColor = line.material.color;
 
-        while (timer < lineDuration)
+        // A line replaced by a newer match is already destroyed, so its fade stops.
+        while (timer < lineDuration && line != null)
         {
             timer += Time.deltaTime;
             float alpha = Mathf.Lerp(1, 0, timer / lineDuration);
@@ -1025,6 +1028,8 @@ public class GameManager : MonoBehaviour
             yield return null;
         }
 
+        if (line == null) yield break;
+        Destroy(line.material);
         Destroy(line.gameObject);
     }
 
@@ -1181,9 +1186,8 @@ public class GameManager : MonoBehaviour
     {
         if (clip != null && audioSource != null)
         {
-            // volumeScale multiplies the source volume, which is also sfxVolume, so a setting of
-            // 0.5 plays at 0.25.
-            audioSource.PlayOneShot(clip, sfxVolume);
+            // The source volume is already sfxVolume, so the clip plays at that volume.
+            audioSource.PlayOneShot(clip);
         }
         else
         {

@@ -41,8 +41,6 @@ public class LineManager : MonoBehaviour
 
     public void DrawConnection(Vector3 start, Vector3 end, List<Vector3> path)
     {
-        StartCoroutine(DrawConnectionCoroutine(start, end, path));
-        
         // 修正路径方向
         List<Vector3> correctedPath = new List<Vector3>();
         // Inserts a corner between points that differ in both x and y, e.g. (0,0) to (2,3) gains
@@ -57,5 +55,6 @@ public class LineManager : MonoBehaviour
             }
         }
         correctedPath.Add(path.Last());
+        StartCoroutine(DrawConnectionCoroutine(start, end, correctedPath));
     }
 }

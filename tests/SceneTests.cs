@@ -53,7 +53,7 @@ public class SceneTests
         Scenes.Load(1);
         var (a, b) = SameType(2, 2, 4, 4);
         GameManager.Instance.SetSFXVolume(0.5f);
-        Assert.Contains("Sound: invalid at volume 0.25", Output(() => { Click(a); Click(b); }));
+        Assert.Contains("Sound: invalid at volume 0.5", Output(() => { Click(a); Click(b); }));
 
         GameManager.Instance.SetSFXVolume(3f);
         Assert.Equal(1f, GameManager.Instance.sfxVolume);
