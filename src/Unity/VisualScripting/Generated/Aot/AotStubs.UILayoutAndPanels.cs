@@ -19,12 +19,12 @@ namespace Unity.VisualScripting.Generated.Aot
 				// derived type, C# resolves the operator to that same base declaration. default
 				// gives null here. No real object is needed, because only the reference to the
 				// operator matters.
-				var anon101 = default(UnityEngine.Object);
-				var anon102 = default(UnityEngine.Object);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
 				// The result is discarded. The expression exists so the compiled code calls
 				// UnityEngine.Object's == overload rather than the plain reference comparison that
 				// object would use.
-				_ = (anon101 == anon102);
+				_ = (arg0 == arg1);
 				// The type arguments mirror the operator signature: the two UnityEngine.Object
 				// parameters come first and the bool return comes last. Constructing this closed
 				// generic type makes its code exist in an ahead-of-time build, where it cannot be
@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Generated.Aot
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				// This calls the Invoke overload that takes the arguments one by one, so that
 				// overload is compiled for this instantiation.
-				invoker.Invoke(null, anon101, anon102);
+				invoker.Invoke(null, arg0, arg1);
 				// A second Invoke overload, taking only the target, is also referenced. Keeping
 				// both means either overload can be called on this instantiation.
 				invoker.Invoke(null);
@@ -43,13 +43,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ContentSizeFitter_op_Inequality()
 		{
 			{
-				var anon103 = default(UnityEngine.Object);
-				var anon104 = default(UnityEngine.Object);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
 				// != is a separate static method from ==, so it needs its own stub. Preserving ==
 				// alone does not keep it.
-				_ = (anon103 != anon104);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon103, anon104);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -61,16 +61,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
 		{
 			{
-				var anon37 = default(UnityEngine.Object);
+				var arg0 = default(UnityEngine.Object);
 				// The explicit cast selects UnityEngine.Object's implicit conversion to bool, the
 				// same operator a plain if (component) test uses. With a null operand it yields
 				// false.
-				_ = (bool)anon37;
+				_ = (bool)arg0;
 				// This takes two type arguments rather than three: UnityEngine.Object in, bool
 				// out. It must stay distinct from the equality invokers, since each arity is a
 				// separate generic instantiation.
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon37);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -83,14 +83,14 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Equality()
 		{
 			{
-				var anon38 = default(UnityEngine.Object);
-				var anon39 = default(UnityEngine.Object);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
 				// Unity's == overload treats a destroyed object as equal to null, which plain
 				// reference equality does not. So this operator gives different results from a
 				// reference comparison and cannot be replaced by one.
-				_ = (anon38 == anon39);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon38, anon39);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -98,11 +98,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Inequality()
 		{
 			{
-				var anon40 = default(UnityEngine.Object);
-				var anon41 = default(UnityEngine.Object);
-				_ = (anon40 != anon41);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon40, anon41);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -110,10 +110,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
 		{
 			{
-				var anon31 = default(UnityEngine.Object);
-				_ = (bool)anon31;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon31);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -121,11 +121,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality()
 		{
 			{
-				var anon32 = default(UnityEngine.Object);
-				var anon33 = default(UnityEngine.Object);
-				_ = (anon32 == anon33);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon32, anon33);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -133,11 +133,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality()
 		{
 			{
-				var anon34 = default(UnityEngine.Object);
-				var anon35 = default(UnityEngine.Object);
-				_ = (anon34 != anon35);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon34, anon35);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -145,10 +145,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutElement_op_Implicit()
 		{
 			{
-				var anon17 = default(UnityEngine.Object);
-				_ = (bool)anon17;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon17);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -156,11 +156,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutElement_op_Equality()
 		{
 			{
-				var anon18 = default(UnityEngine.Object);
-				var anon19 = default(UnityEngine.Object);
-				_ = (anon18 == anon19);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon18, anon19);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -168,11 +168,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutElement_op_Inequality()
 		{
 			{
-				var anon20 = default(UnityEngine.Object);
-				var anon21 = default(UnityEngine.Object);
-				_ = (anon20 != anon21);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon20, anon21);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -180,10 +180,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
 		{
 			{
-				var anon22 = default(UnityEngine.Object);
-				_ = (bool)anon22;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon22);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -191,11 +191,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality()
 		{
 			{
-				var anon23 = default(UnityEngine.Object);
-				var anon24 = default(UnityEngine.Object);
-				_ = (anon23 == anon24);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon23, anon24);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -203,11 +203,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality()
 		{
 			{
-				var anon25 = default(UnityEngine.Object);
-				var anon26 = default(UnityEngine.Object);
-				_ = (anon25 != anon26);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon25, anon26);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -215,10 +215,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Mask_op_Implicit()
 		{
 			{
-				var anon28 = default(UnityEngine.Object);
-				_ = (bool)anon28;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon28);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -226,11 +226,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Mask_op_Equality()
 		{
 			{
-				var anon29 = default(UnityEngine.Object);
-				var anon30 = default(UnityEngine.Object);
-				_ = (anon29 == anon30);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon29, anon30);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -239,13 +239,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				// Local names only need to be unique within their method. Names used in other
-				// stubs, such as anon31, can therefore repeat here, but they would clash if two
+				// stubs, such as arg0, can therefore repeat here, but they would clash if two
 				// stub bodies were ever merged into one method.
-				var anon31 = default(UnityEngine.Object);
-				var anon32 = default(UnityEngine.Object);
-				_ = (anon31 != anon32);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon31, anon32);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -253,10 +253,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RawImage_op_Implicit()
 		{
 			{
-				var anon16 = default(UnityEngine.Object);
-				_ = (bool)anon16;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon16);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -264,11 +264,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RawImage_op_Equality()
 		{
 			{
-				var anon17 = default(UnityEngine.Object);
-				var anon18 = default(UnityEngine.Object);
-				_ = (anon17 == anon18);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon17, anon18);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -276,11 +276,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RawImage_op_Inequality()
 		{
 			{
-				var anon19 = default(UnityEngine.Object);
-				var anon20 = default(UnityEngine.Object);
-				_ = (anon19 != anon20);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon19, anon20);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -288,10 +288,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RectMask2D_op_Implicit()
 		{
 			{
-				var anon25 = default(UnityEngine.Object);
-				_ = (bool)anon25;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon25);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -299,11 +299,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RectMask2D_op_Equality()
 		{
 			{
-				var anon26 = default(UnityEngine.Object);
-				var anon27 = default(UnityEngine.Object);
-				_ = (anon26 == anon27);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon26, anon27);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -311,11 +311,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RectMask2D_op_Inequality()
 		{
 			{
-				var anon28 = default(UnityEngine.Object);
-				var anon29 = default(UnityEngine.Object);
-				_ = (anon28 != anon29);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon28, anon29);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -323,10 +323,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Scrollbar_op_Implicit()
 		{
 			{
-				var anon73 = default(UnityEngine.Object);
-				_ = (bool)anon73;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon73);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -334,11 +334,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Scrollbar_op_Equality()
 		{
 			{
-				var anon74 = default(UnityEngine.Object);
-				var anon75 = default(UnityEngine.Object);
-				_ = (anon74 == anon75);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon74, anon75);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -346,11 +346,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Scrollbar_op_Inequality()
 		{
 			{
-				var anon76 = default(UnityEngine.Object);
-				var anon77 = default(UnityEngine.Object);
-				_ = (anon76 != anon77);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon76, anon77);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -358,10 +358,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ScrollRect_op_Implicit()
 		{
 			{
-				var anon70 = default(UnityEngine.Object);
-				_ = (bool)anon70;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon70);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -369,11 +369,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ScrollRect_op_Equality()
 		{
 			{
-				var anon71 = default(UnityEngine.Object);
-				var anon72 = default(UnityEngine.Object);
-				_ = (anon71 == anon72);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon71, anon72);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -381,11 +381,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ScrollRect_op_Inequality()
 		{
 			{
-				var anon73 = default(UnityEngine.Object);
-				var anon74 = default(UnityEngine.Object);
-				_ = (anon73 != anon74);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon73, anon74);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -393,10 +393,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Selectable_op_Implicit()
 		{
 			{
-				var anon69 = default(UnityEngine.Object);
-				_ = (bool)anon69;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon69);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -404,11 +404,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Selectable_op_Equality()
 		{
 			{
-				var anon70 = default(UnityEngine.Object);
-				var anon71 = default(UnityEngine.Object);
-				_ = (anon70 == anon71);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon70, anon71);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -416,11 +416,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Selectable_op_Inequality()
 		{
 			{
-				var anon72 = default(UnityEngine.Object);
-				var anon73 = default(UnityEngine.Object);
-				_ = (anon72 != anon73);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon72, anon73);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -428,10 +428,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Slider_op_Implicit()
 		{
 			{
-				var anon16 = default(UnityEngine.Object);
-				_ = (bool)anon16;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon16);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -439,11 +439,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Slider_op_Equality()
 		{
 			{
-				var anon17 = default(UnityEngine.Object);
-				var anon18 = default(UnityEngine.Object);
-				_ = (anon17 == anon18);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon17, anon18);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -451,11 +451,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Slider_op_Inequality()
 		{
 			{
-				var anon19 = default(UnityEngine.Object);
-				var anon20 = default(UnityEngine.Object);
-				_ = (anon19 != anon20);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon19, anon20);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -463,10 +463,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Implicit()
 		{
 			{
-				var anon41 = default(UnityEngine.Object);
-				_ = (bool)anon41;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon41);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -474,11 +474,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Equality()
 		{
 			{
-				var anon42 = default(UnityEngine.Object);
-				var anon43 = default(UnityEngine.Object);
-				_ = (anon42 == anon43);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon42, anon43);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -486,11 +486,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Inequality()
 		{
 			{
-				var anon44 = default(UnityEngine.Object);
-				var anon45 = default(UnityEngine.Object);
-				_ = (anon44 != anon45);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon44, anon45);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -498,10 +498,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Implicit()
 		{
 			{
-				var anon22 = default(UnityEngine.Object);
-				_ = (bool)anon22;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon22);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -509,11 +509,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Equality()
 		{
 			{
-				var anon23 = default(UnityEngine.Object);
-				var anon24 = default(UnityEngine.Object);
-				_ = (anon23 == anon24);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon23, anon24);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -521,11 +521,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Inequality()
 		{
 			{
-				var anon25 = default(UnityEngine.Object);
-				var anon26 = default(UnityEngine.Object);
-				_ = (anon25 != anon26);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon25, anon26);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -533,10 +533,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 		{
 			{
-				var anon16 = default(UnityEngine.Object);
-				_ = (bool)anon16;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon16);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -544,11 +544,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Equality()
 		{
 			{
-				var anon17 = default(UnityEngine.Object);
-				var anon18 = default(UnityEngine.Object);
-				_ = (anon17 == anon18);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon17, anon18);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -556,11 +556,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Inequality()
 		{
 			{
-				var anon19 = default(UnityEngine.Object);
-				var anon20 = default(UnityEngine.Object);
-				_ = (anon19 != anon20);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon19, anon20);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -568,10 +568,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Outline_op_Implicit()
 		{
 			{
-				var anon16 = default(UnityEngine.Object);
-				_ = (bool)anon16;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon16);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -579,11 +579,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Outline_op_Equality()
 		{
 			{
-				var anon17 = default(UnityEngine.Object);
-				var anon18 = default(UnityEngine.Object);
-				_ = (anon17 == anon18);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon17, anon18);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -591,11 +591,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Outline_op_Inequality()
 		{
 			{
-				var anon19 = default(UnityEngine.Object);
-				var anon20 = default(UnityEngine.Object);
-				_ = (anon19 != anon20);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon19, anon20);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -603,10 +603,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
 		{
 			{
-				var anon16 = default(UnityEngine.Object);
-				_ = (bool)anon16;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon16);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -614,11 +614,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Equality()
 		{
 			{
-				var anon17 = default(UnityEngine.Object);
-				var anon18 = default(UnityEngine.Object);
-				_ = (anon17 == anon18);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon17, anon18);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -626,11 +626,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Inequality()
 		{
 			{
-				var anon19 = default(UnityEngine.Object);
-				var anon20 = default(UnityEngine.Object);
-				_ = (anon19 != anon20);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon19, anon20);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -638,10 +638,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Implicit()
 		{
 			{
-				var anon16 = default(UnityEngine.Object);
-				_ = (bool)anon16;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon16);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -649,11 +649,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Equality()
 		{
 			{
-				var anon17 = default(UnityEngine.Object);
-				var anon18 = default(UnityEngine.Object);
-				_ = (anon17 == anon18);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon17, anon18);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -661,11 +661,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Inequality()
 		{
 			{
-				var anon19 = default(UnityEngine.Object);
-				var anon20 = default(UnityEngine.Object);
-				_ = (anon19 != anon20);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon19, anon20);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -678,10 +678,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
 		{
 			{
-				var anon643 = default(UnityEngine.Object);
-				_ = (bool)anon643;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon643);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
@@ -689,11 +689,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
 		{
 			{
-				var anon644 = default(UnityEngine.Object);
-				var anon645 = default(UnityEngine.Object);
-				_ = (anon644 == anon645);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 == arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon644, anon645);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -701,11 +701,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
 		{
 			{
-				var anon646 = default(UnityEngine.Object);
-				var anon647 = default(UnityEngine.Object);
-				_ = (anon646 != anon647);
+				var arg0 = default(UnityEngine.Object);
+				var arg1 = default(UnityEngine.Object);
+				_ = (arg0 != arg1);
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon646, anon647);
+				invoker.Invoke(null, arg0, arg1);
 				invoker.Invoke(null);
 			}
 		}
@@ -713,10 +713,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 		{
 			{
-				var anon650 = default(UnityEngine.Object);
-				_ = (bool)anon650;
+				var arg0 = default(UnityEngine.Object);
+				_ = (bool)arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				invoker.Invoke(null, anon650);
+				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
 			}
 		}
