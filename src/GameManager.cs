@@ -679,13 +679,12 @@ public class GameManager : MonoBehaviour
             return null;
         }
 
-        List<Vector2Int> path = new List<Vector2Int>();
+        List<Vector2Int> path;
 
         // 直线情况生成路径
         if (CheckStraightLine(start, end, true))
         {
-            path = GetStraightLineCells(start, end);
-            return path;
+            return GetStraightLineCells(start, end);
         }
 
         // 单拐情况
