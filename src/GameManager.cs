@@ -778,28 +778,28 @@ public class GameManager : MonoBehaviour
         Vector2Int cornerH = new Vector2Int(posA.x, posB.y); // 水平优先拐点
         Vector2Int cornerV = new Vector2Int(posB.x, posA.y); // 垂直优先拐点
 
-        var validPaths = new List<Vector2Int>();
+        var validCorners = new List<Vector2Int>();
 
         // 优先检查水平拐点路径
-        bool hListValid = CheckStraightLine(posA, cornerH, true) &&
+        bool hPathValid = CheckStraightLine(posA, cornerH, true) &&
                          CheckStraightLine(cornerH, posB, true) &&
                          (!IsInsideGrid(cornerH) || !IsPositionOccupied(cornerH));
 
         // 然后检查垂直拐点路径
-        bool vListValid = CheckStraightLine(posA, cornerV, true) &&
+        bool vPathValid = CheckStraightLine(posA, cornerV, true) &&
                          CheckStraightLine(cornerV, posB, true) &&
                          (!IsInsideGrid(cornerV) || !IsPositionOccupied(cornerV));
 
-        if (hListValid) validPaths.Add(cornerH);
-        if (vListValid) validPaths.Add(cornerV);
+        if (hPathValid) validCorners.Add(cornerH);
+        if (vPathValid) validCorners.Add(cornerV);
 
         // 选择最优路径（最短路径）
-        if (validPaths.Count > 0)
+        if (validCorners.Count > 0)
         {
             // Both corners give the same distance sum, |dx| + |dy|, because each leg is
             // axis-aligned. The OrderBy is stable, so cornerH is kept whenever both corners are
             // valid.
-            Vector2Int bestCorner = validPaths
+            Vector2Int bestCorner = validCorners
                 .OrderBy(c => Vector2Int.Distance(posA, c) + Vector2Int.Distance(c, posB))
                 .First();
 
